@@ -3,14 +3,20 @@ using UnityEngine.UI;
 
 public class DamageController : MonoBehaviour
 {
+    public HealthController healthController;
+
     /// <summary>
-    /// Both methods are empty, so calling them currently has no effect on health or state.
+    /// Damage takes one life and ResetState gives every life back; both update the life icons.
     /// </summary>
     public void Damage()
     {
+        healthController.playerHealth--;
+        healthController.UpdateHealth();
     }
 
     public void ResetState(bool isLevelClear)
     {
+        healthController.playerHealth = healthController.lives.Length;
+        healthController.UpdateHealth();
     }
 }

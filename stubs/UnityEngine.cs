@@ -1,5 +1,4 @@
-// A plain stand-in for the Unity engine and TextMeshPro, with only the members that are used.
-// There are no scenes: LoadScene and Quit are only recorded.
+// A plain stand-in for Unity and TextMeshPro, with only the members that are used.
 using System;
 
 namespace UnityEngine
@@ -53,9 +52,7 @@ namespace UnityEngine
         }
     }
 
-    public class Sprite
-    {
-    }
+    public record Sprite;
 
     public class SerializeField : Attribute
     {
@@ -89,7 +86,5 @@ namespace UnityEngine.SceneManagement
 
 namespace TMPro
 {
-    public class TextMeshProUGUI
-    {
-    }
+    public record TextMeshProUGUI;
 }

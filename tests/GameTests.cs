@@ -6,11 +6,6 @@ using Xunit;
 
 public class GameTests
 {
-    static bool[] Shown(HealthController health)
-    {
-        return health.lives.Select(life => life.enabled).ToArray();
-    }
-
     [Fact]
     public void MenusLoadTheirScenesAndQuit()
     {
@@ -43,11 +38,16 @@ public class GameTests
     }
 
     [Fact]
-    public void UpdateHealthShowsOneIconEachLife()
+    public void IconsShowHealthThroughDamageAndReset()
     {
         var health = new HealthController { playerHealth = 2, lives = new[] { new Image(), new Image(), new Image() } };
         health.UpdateHealth();
-        Assert.Equal(new[] { true, true, false }, Shown(health));
+        Assert.Equal(new[] { true, true, false }, health.lives.Select(life => life.enabled));
+        var damage = new DamageController { healthController = health };
+        damage.Damage();
+        Assert.Equal(new[] { true, false, false }, health.lives.Select(life => life.enabled));
+        damage.ResetState(false);
+        Assert.Equal(new[] { true, true, true }, health.lives.Select(life => life.enabled));
     }
 
     [Fact]
