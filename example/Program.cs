@@ -35,5 +35,5 @@ while ((line = Console.ReadLine()) != null)
         default: Console.WriteLine($"unknown command: {line}"); continue;
     }
     Console.WriteLine($"scene {SceneManager.LoadedScene}, time {Time.timeScale}, paused {PauseMenu.GameIsPaused}, panel {pauseMenu.UIPanel.activeSelf}, buttons {pauseMenu.FirstButton.activeSelf} {pauseMenu.SecondButton.activeSelf} {pauseMenu.ThirdButton.activeSelf}, quit {Application.QuitRequested}"
-        + $", lives {string.Join(" ", health.lives.Select(life => life.enabled ? "on" : "off"))}, segments {string.Join(" ", player._segmentList.Select(s => s.position))}");
+        + $", lives {string.Join(" ", health.lives.Select(life => life.enabled ? "on" : "off"))}, segments {string.Join(" ", player._segmentList.Select(segment => segment.position))}");
 }
